@@ -1,0 +1,51 @@
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using SCM.Common.ExportCommon;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+
+namespace SCM.RoleManage.DTO
+{
+    [DataContract]
+    public class DTOUserServiceproviderImport
+    {
+        /// <summary>
+        /// guid处理
+        /// </summary>
+        public DTOUserServiceproviderImport()
+        {
+            this.GUID = Guid.NewGuid().ToString("N");
+        }
+        /// <summary>
+        /// guid
+        /// </summary>
+        [DataMember]
+        [NotImport]
+        [PrimaryKey]
+        public String GUID { get; set; }
+        /// <summary>
+        /// 工号
+        /// </summary>
+        [DataMember]
+        [Required]
+        public String UserID { get; set; }
+        /// <summary>
+        /// 作业公司标识
+        /// </summary>
+        [DataMember]
+        [Required]
+        public String SP_ID { get; set; }
+
+        [DataMember]
+        [NotImport]
+        public String SP_GID { get; set; }
+
+        [DataMember]
+        [NotImport]
+        public int UserInfoId { get; set; }
+        [DataMember]
+        [NotImport]
+        public String DOMAIN_NAME { get; set; }
+
+    }
+}

@@ -1,0 +1,59 @@
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using System;
+using System.Runtime.Serialization;
+
+// 新货主权限编辑DTO
+namespace SCM.RoleManage.DTO
+{
+    /// <summary>货主授权编辑DTO</summary>
+    [DataContract]
+    public class UserOwnerEditDTO
+    {
+        /// <summary>人员ID</summary>
+        [PrimaryKey]
+        [DataMember]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
+        public string USERINFO_ID { get; set; }
+
+        /// <summary>货主GID</summary>
+        [PrimaryKey]
+        [DataMember]
+        [DTOEdit("基础资料", SortID = 1, AddOnly = true)]
+        public string OWNER_GID { get; set; }
+        /// <summary>货主ID</summary>
+        [DataMember]
+        [DTOEdit("基础资料")]
+        public string OWNER_ID { get; set; }
+        /// <summary>域名称</summary>
+        [DataMember]
+        [DTOEdit("基础资料")]
+        public string DOMAIN_NAME { get; set; }
+        /// <summary>是否默认</summary>
+        [DataMember]
+        [DTOEdit("基础资料")]
+        public string IS_DEFAULT { get; set; }
+
+
+        /// <summary>CREATED_DATE</summary>
+        [DataMember]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
+        public DateTime? CREATED_DATE { get; set; }
+
+        /// <summary>CREATED_BY</summary>
+        [DataMember]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
+        public string CREATED_BY { get; set; }
+
+        /// <summary>UPDATED_DATE</summary>
+        [DataMember]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
+        public DateTime? UPDATED_DATE { get; set; }
+
+        /// <summary>UPDATED_BY</summary>
+        [DataMember]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
+        public string UPDATED_BY { get; set; }
+
+
+    }
+}

@@ -1,0 +1,58 @@
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+using System;
+using System.Runtime.Serialization;
+
+// 用户管理-仓库授权编辑
+namespace SCM.RoleManage.DTO
+{
+    /// <summary>仓库授权编辑DTO</summary>
+    [DataContract]
+    public class UserWarehouseEditDTO
+    {
+        /// <summary>人员ID</summary>
+        [PrimaryKey]
+        [DataMember]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
+        public string USERINFO_ID { get; set; }
+
+        /// <summary>仓库GID</summary>
+        [PrimaryKey]
+        [DataMember]
+        [DTOEdit("基础资料")]
+        public string WH_GID { get; set; }
+        /// <summary>仓库ID</summary>
+        [DataMember]
+        public string WH_ID { get; set; }
+        /// <summary>域名称</summary>
+        [DataMember]
+        [DTOEdit("基础资料")]
+        public string TTID { get; set; }
+        /// <summary>是否默认</summary>
+        [DataMember]
+        [DTOEdit("基础资料")]
+        public string IS_DEFAULT { get; set; }
+
+
+        /// <summary>CREATED_DATE</summary>
+        [DataMember]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
+        public DateTime? CREATED_DATE { get; set; }
+
+        /// <summary>CREATED_BY</summary>
+        [DataMember]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
+        public string CREATED_BY { get; set; }
+
+        /// <summary>UPDATED_DATE</summary>
+        [DataMember]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
+        public DateTime? UPDATED_DATE { get; set; }
+
+        /// <summary>UPDATED_BY</summary>
+        [DataMember]
+        [DTOEdit("", CType = DTOEditAttribute.ControlType.Hidden)]
+        public string UPDATED_BY { get; set; }
+
+
+    }
+}
