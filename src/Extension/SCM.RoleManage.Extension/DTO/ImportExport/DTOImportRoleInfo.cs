@@ -47,13 +47,13 @@ namespace SCM.RoleManage.DTO.ImportExport
 
         public DTOImportRoleInfo()
         {
-            MenuList = new List<DTOExportMenuInfo>();
+            MenuList = new List<DTOEditRoleMenu>();
         }
 
         /// <summary>
         /// 菜单列表
         /// </summary>
         [DataMember]
-        public List<DTOExportMenuInfo> MenuList { get; set; }
+        public List<DTOEditRoleMenu> MenuList { get; set; }
     }
 }
