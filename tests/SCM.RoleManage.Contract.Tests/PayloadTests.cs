@@ -71,12 +71,10 @@ namespace SCM.RoleManage.Contract.Tests
 
         private static T RoundTrip<T>(T value)
         {
-            using var stream = new MemoryStream();
-            var serializer = new DataContractSerializer(typeof(T));
-            serializer.WriteObject(stream, value);
-            stream.Position = 0;
-            var read = (T)serializer.ReadObject(stream);
-            Assert.Equal(Write(value), Write(read));
+            var written = Write(value);
+            using var stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(written));
+            var read = (T)new DataContractSerializer(typeof(T)).ReadObject(stream);
+            Assert.Equal(written, Write(read));
             return read;
         }
 
