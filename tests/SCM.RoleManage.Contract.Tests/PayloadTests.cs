@@ -108,6 +108,9 @@ namespace SCM.RoleManage.Contract.Tests
 
             var warehouse = new DTOUserWareHouse { ROLE_ID = "ADMIN", USER_NAME = "张三" };
             Assert.Equal("张三", RoundTrip(warehouse).USER_NAME);
+
+            var whConfig = new WHConfigEditDTO { WH_ID = "WH01", DOMAIN_NAME = "SH" };
+            Assert.Equal("SH", RoundTrip(whConfig).DOMAIN_NAME);
         }
     }
 }

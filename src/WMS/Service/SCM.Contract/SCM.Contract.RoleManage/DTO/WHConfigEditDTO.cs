@@ -122,6 +122,7 @@ namespace SCM.RoleManage.DTO
         /// <summary>
         /// DOMAIN_NAME
         /// </summary>
+        [DataMember]
         [DTOEditAttribute("基础资料", CType = DTOEditAttribute.ControlType.Select, DropDownListIsNeedEmpty = false)]
         [ConvertValue(typeof(IConvertChildDomainName))]
         public string DOMAIN_NAME
