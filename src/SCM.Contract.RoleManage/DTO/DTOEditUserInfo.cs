@@ -82,7 +82,7 @@ namespace SCM.RoleManage.DTO
         [Required]
         [DTOEdit("基本资料", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]   
         [ConvertValue(typeof(IPublicSysCodeConvert), "UserIdentity")]
-        [DefaultValue("30")]
+        [DefaultValue(Enum.UserIdentity.SystemUser)]
         public string UserIdentity { get; set; }
 
         [NotImport]
