@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using Quantum.FrameWorkCore.DataAccessLayer;
 using Quantum.FrameWorkCore.WebUI.AttributeTool;
@@ -44,6 +45,13 @@ namespace SCM.RoleManage.Contract.Tests
 
             var model = typeof(DTOQueryRoleInfo).GetCustomAttribute<AdvancedSearchDtoModelAttribute>();
             Assert.Equal(("Role", true), (model.Name, model.IsEnableDynamicAdvancedSearch));
+
+            var offered = Declared<ConvertValueAttribute>(typeof(PrivacyAgreementEditDTO), nameof(PrivacyAgreementEditDTO.AGREEMENT_TYPE)).Values;
+            Assert.Equal(offered, Declared<ConvertValueAttribute>(typeof(PrivacyAgreementQueryDTO), nameof(PrivacyAgreementQueryDTO.AGREEMENT_TYPE)).Values);
+            Assert.Equal(offered, Declared<ConvertValueAttribute>(typeof(UserAgreementRecordDTO), nameof(UserAgreementRecordDTO.AGREEMENT_TYPE)).Values);
+            var logTypes = Declared<ConvertValueAttribute>(typeof(DTOUserLog), nameof(DTOUserLog.TYPE_PSC)).Values
+                .Split(',').Select(pair => pair.Split(':')).ToDictionary(pair => pair[0], pair => pair[1]);
+            Assert.Equal(("删除", "修改邮箱密码"), (logTypes["40"], logTypes["50"]));
         }
     }
 }

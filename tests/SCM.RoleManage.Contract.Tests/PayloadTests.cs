@@ -102,6 +102,8 @@ namespace SCM.RoleManage.Contract.Tests
                 EFFECTIVE_DATE = new DateTime(2026, 1, 1), AGREEMENT_CONTENT = "<p>内容</p>",
             };
             Assert.Equal("<p>内容</p>", RoundTrip(agreement).AGREEMENT_CONTENT);
+            var listed = new PrivacyAgreementQueryDTO { AGREEMENT_CODE = "PRIVACY", PUBLISH_DATE = new DateTime(2026, 1, 2) };
+            Assert.Equal(new DateTime(2026, 1, 2), RoundTrip(listed).PUBLISH_DATE);
 
             var balance = new DTOEditBalance { BALNACE_ID = "B001", BALNACE_STATUS = 2, BALNACE_DATE = new DateTime(2026, 3, 31) };
             Assert.Equal(new DateTime(2026, 3, 31), RoundTrip(balance).BALNACE_DATE);

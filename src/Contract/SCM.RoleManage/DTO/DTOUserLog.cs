@@ -15,7 +15,7 @@ namespace SCM.RoleManage.DTO
         public string USER_NAME { get; set; }
 
         [DataMember]
-        [ConvertValue("10:登录,20:登出,30:改密码,40:删除;50:修改邮箱密码")]
+        [ConvertValue("10:登录,20:登出,30:改密码,40:删除,50:修改邮箱密码")]
         public string TYPE_PSC { get; set; }
 
         [DataMember]

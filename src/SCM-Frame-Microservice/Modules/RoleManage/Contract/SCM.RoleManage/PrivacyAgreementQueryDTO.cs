@@ -60,7 +60,7 @@ namespace SCM.RoleManage
         /// </summary>
         [DataMember]
         [DTOQuery]
-        [ConvertValue("10:登录协议,20:竞价协议,30:司机移动端协议,40:客户移动端协议,50:承运商移动端协议,60:预约协议")]
+        [ConvertValue("10:登录协议,20:竞价协议,30:司机移动端协议,40:客户移动端协议,50:承运商移动端协议,60:预约协议,70:司机签到协议")]
         public string AGREEMENT_TYPE { get; set; }
         /// <summary>
         /// 部署节点
@@ -99,6 +99,7 @@ namespace SCM.RoleManage
         /// <summary>
         /// 发布时间
         /// </summary>
+        [DataMember]
         [DTOQuery]
         public DateTime? PUBLISH_DATE { get; set; }
 

@@ -35,7 +35,7 @@ namespace SCM.RoleManage
         /// </summary>
         [DataMember]
         [DTOQuery]
-        [ConvertValue("10:登录协议,20:竞价协议,30:司机移动端协议,40:客户移动端协议,50:承运商移动端协议")]
+        [ConvertValue("10:登录协议,20:竞价协议,30:司机移动端协议,40:客户移动端协议,50:承运商移动端协议,60:预约协议,70:司机签到协议")]
         public string AGREEMENT_TYPE { get; set; }
 
         /// <summary>
